@@ -1,0 +1,132 @@
+using System.Text;
+using System.IO;
+
+namespace MediaInfo.Images
+{
+    internal class JPEG2000CodeStream : ImageInfo
+    {
+        public enum MarkerTypes
+        {
+            StartOfCodeStream = 0x4F,
+            StartOfTilePart = 0x90,
+            StartOfData = 0x93,
+            EndOfCodeStream = 0xD9,
+            ImageSize = 0x51
+        };
+
+        public override void Load(string Filename)
+        {
+            FileStream fs = File.OpenRead(Filename);
+            BinaryReader br = new BinaryReader(fs, Encoding.UTF7);
+            while (fs.Position < fs.Length)
+            {
+                br.ReadByte();
+                byte marker = br.ReadByte();
+                switch ((MarkerTypes)marker)
+                {
+                    case MarkerTypes.ImageSize:
+                        {
+                            {
+                                FileUtils.SwapUInt16(br.ReadUInt16());
+                                FileUtils.SwapUInt16(br.ReadUInt16());
+                                iWidth = (int)FileUtils.SwapUInt32(br.ReadUInt32());
+                                iHeight = (int)FileUtils.SwapUInt32(br.ReadUInt32());
+                                FileUtils.SwapUInt32(br.ReadUInt32());
+                                FileUtils.SwapUInt32(br.ReadUInt32());
+                                FileUtils.SwapUInt32(br.ReadUInt32()); 
+                                FileUtils.SwapUInt32(br.ReadUInt32());
+                                FileUtils.SwapUInt32(br.ReadUInt32());
+                                FileUtils.SwapUInt32(br.ReadUInt32());
+                                ushort numComponents = FileUtils.SwapUInt16(br.ReadUInt16());
+                                byte Ssiz = (byte)(((byte)br.ReadByte() + 1) & 0x7F);
+                                iBitsPerPixel = numComponents * Ssiz;  
+                                br.ReadByte();
+                                br.ReadByte();
+                                break;
+                            }
+                        }
+                    case MarkerTypes.StartOfCodeStream:
+                        break;
+                    case MarkerTypes.StartOfData:
+                        break;
+                    case MarkerTypes.EndOfCodeStream:
+                        break;
+                    default:
+                        {
+                            ushort length = FileUtils.SwapUInt16(br.ReadUInt16());
+                            fs.Seek(length - 2, SeekOrigin.Current);
+                            break;
+                        }
+                }
+            }
+
+            strCompression = "JPEG 2000";
+            br.Close();
+            fs.Close();
+
+        }
+    }
+
+    internal class JPEG2000 : ImageInfo
+    {
+        public override void Load(string Filename)
+        {
+            ushort numComponents = 0;
+
+            FileStream fs = File.OpenRead(Filename);
+            BinaryReader br = new BinaryReader(fs, Encoding.UTF7);
+            // the superbox
+            while (fs.Position < fs.Length)
+            {
+                uint boxSize = FileUtils.SwapUInt32(br.ReadUInt32());
+                string boxType = new string(br.ReadChars(4));
+                switch (boxType)
+                {
+                    case "jp2h":
+                        break;
+                    case "ihdr":
+                        {
+                            iHeight = (int)FileUtils.SwapUInt32(br.ReadUInt32());
+                            iWidth = (int)FileUtils.SwapUInt32(br.ReadUInt32());
+                            numComponents = FileUtils.SwapUInt16(br.ReadUInt16());
+                            byte bpc = (byte)br.ReadByte();
+                            if (bpc != 0)
+                            {
+                                iBitsPerPixel = bpc & 0x80;
+                            }
+                            byte c = (byte)br.ReadByte();
+                            switch (c)
+                            {
+                                case 7:
+                                    strCompression = "JPEG2000";
+                                    break;
+                                default:
+                                    strCompression = "Unknown";
+                                    break;
+                            }
+                            br.ReadByte();
+                            br.ReadByte();
+                            break;
+                        }
+                    case "bpcc":
+                        {
+                            iBitsPerPixel = 0;
+                            for (int i = 0; i < numComponents; i++)
+                            {
+                                iBitsPerPixel += (((byte)br.ReadByte() + 1) & 0x7F);
+                            }
+                            break;
+                        }
+                    default:
+                        {
+                            fs.Seek(boxSize - 8u, SeekOrigin.Current);
+                            break;
+                        }
+                }
+            }
+
+            br.Close();
+            fs.Close();
+        }
+    }
+}
