@@ -92,7 +92,7 @@ namespace MediaInfo.Images
                             byte bpc = (byte)br.ReadByte();
                             if (bpc != 0)
                             {
-                                iBitsPerPixel = bpc & 0x80;
+                                iBitsPerPixel = numComponents * ((bpc & 0x7F) + 1);
                             }
                             byte c = (byte)br.ReadByte();
                             switch (c)

@@ -2,7 +2,7 @@ using MediaInfo;
 
 namespace MyFileFinder.Net
 {
-    class ImageOptions : FindOptions
+    public class ImageOptions : FindOptions
     {
         public int WidthFrom;
         public int WidthTo;

@@ -187,23 +187,22 @@ namespace MyFileFinder.Net
         frmSelectFilter frmFilterSelection = new frmSelectFilter();
         public void SelectAll()
         {
-            // These methods cast every child to ListItemStandardView and throw on any other item
-            // type.
+            // These methods work on every kind of item: they need only Selected and Filename.
             for (int i = 0; i < pnlFlow.Controls.Count; i++)
-                ((ListItemStandardView)pnlFlow.Controls[i]).Selected = true;
+                ((ListItemEx)pnlFlow.Controls[i]).Selected = true;
         }
 
         public void SelectNone()
         {
             for (int i = 0; i < pnlFlow.Controls.Count; i++)
-                ((ListItemStandardView)pnlFlow.Controls[i]).Selected = false;
+                ((ListItemEx)pnlFlow.Controls[i]).Selected = false;
         }
 
         public void InvertSelection()
         {
             for (int i = 0; i < pnlFlow.Controls.Count; i++)
             {
-                ListItemStandardView lstItem = (ListItemStandardView)pnlFlow.Controls[i];
+                ListItemEx lstItem = (ListItemEx)pnlFlow.Controls[i];
                 lstItem.Selected = !lstItem.Selected;
             }
         }
@@ -217,7 +216,7 @@ namespace MyFileFinder.Net
             {
                 for (int i = 0; i < pnlFlow.Controls.Count; i++)
                 {
-                    ListItemStandardView lstItem = (ListItemStandardView)pnlFlow.Controls[i];
+                    ListItemFileView lstItem = (ListItemFileView)pnlFlow.Controls[i];
                     lstItem.Selected = StringUtils.Match(lstItem.Filename, frmFilterSelection.Filter, true);
                 }
             }

@@ -17,9 +17,9 @@ namespace MyFileFinder.Net
         {
             bool bOk = true;
 
-            // The third argument is the negation of bCaseSensitive, so it asks for
-            // case-insensitive matching.
-            if (!StringUtils.Match(Filename, Wildcard, !opts.bCaseSensitive))
+            // The pattern is for the file's name. The third argument is the negation of
+            // bCaseSensitive, so it asks for case-insensitive matching.
+            if (!StringUtils.Match(Path.GetFileName(Filename), Wildcard, !opts.bCaseSensitive))
                 bOk = false;
 
             // Date filter...

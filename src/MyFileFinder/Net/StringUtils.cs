@@ -904,12 +904,12 @@ namespace MyFileFinder.Net
 
 			int i = 0, j = 0;
 
-			// Matches the part before the first '*' character by character. strWildcard[j] is read
-			// before any length check, so a pattern shorter than the text without a '*' throws.
+			// Matches the part before the first '*' character by character; a pattern that ends
+			// before the text leaves the rest to the loop below, which rejects it.
 			for
 			(
 				;
-				i < strCompare.Length && strWildcard[ j ] != '*';
+				i < strCompare.Length && j < strWildcard.Length && strWildcard[ j ] != '*';
 				i++, j++
 			)
 			{

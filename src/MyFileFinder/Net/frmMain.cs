@@ -1145,8 +1145,10 @@ namespace MyFileFinder.Net
                     view.ImageWidth = im.Width;
                     view.ImageHeight = im.Height;
                     view.BitDepth = im.BitsPerPixel;
-                    // Image.FromFile keeps the file open until the image is disposed.
-                    view.Preview = Image.FromFile(details.RealPath);
+                    // Image.FromFile keeps the file open until the image is disposed. A picture
+                    // it cannot decode is listed without a preview.
+                    try { view.Preview = Image.FromFile(details.RealPath); }
+                    catch (Exception) { }
                 }
 
                 lstResults.Add(view);
@@ -1175,9 +1177,9 @@ namespace MyFileFinder.Net
                     {
                         if (wrkSearch.CancellationPending)
                             return;
-                        // The match ignores case unless case-sensitive is set. The full subfolder
-                        // path is passed to the match, not just its name.
-                        if (StringUtils.Match(strSubDir, strFilename, !opts.bCaseSensitive) && opts.optsFind == null)
+                        // The match ignores case unless case-sensitive is set. The pattern is for the
+                        // subfolder's name.
+                        if (StringUtils.Match(Path.GetFileName(strSubDir), strFilename, !opts.bCaseSensitive) && opts.optsFind == null)
                         {
                             FileDetails details = new FileDetails(strSubDir, strSubDir);
                             wrkSearch.ReportProgress(0, details);
