@@ -886,8 +886,9 @@ namespace MyFileFinder.Net
             // Force the lstResults to be visible
             lstResults.Visible = true;
 
-            // Sets this window to max size if is already default size
-            if (Height <= MinimumSize.Height)
+            // Grows this window while it is at its default size, where the results list has no
+            // height (the form's scaled size can pass MinimumSize, so that is not the test)
+            if (lstResults.Height <= 0)
                 Height += 200;
 
             // Check if the directory we want to search is valid...
