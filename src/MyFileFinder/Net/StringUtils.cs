@@ -933,7 +933,14 @@ namespace MyFileFinder.Net
 			{
 				if( j >= strWildcard.Length )
 				{
+					// The pattern ended before the text: without a '*' to retry from, no match.
+					if( iAdvanceBeginIndex == 0 )
 					return false;
+
+					// Else the last '*' takes one character more, as on a mismatch below.
+					j = iAdvanceBeginIndex;
+					i = iAdvanceBegin++;
+					continue;
 				}
 
 				// Past wildcard character.
