@@ -4,6 +4,8 @@
 // entries are the values of a registry key, and the items are drawn as their text.
 using System;
 using System.Drawing;
+using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Microsoft.Win32;
 
@@ -90,6 +92,36 @@ namespace NETXP.Controls
                     }
                 }
             }
+        }
+
+        /// <summary>
+        /// With AutoAppend and FileSystemDirs, the first folder whose path goes on from what was
+        /// typed is appended and selected, so typing on replaces it. (Mono's combo box has no
+        /// auto-complete of its own.)
+        /// </summary>
+        protected override void OnTextUpdate(EventArgs e)
+        {
+            base.OnTextUpdate(e);
+            string strTyped = Text;
+            if ((flags & (AutoCompleteFlags.AutoAppend | AutoCompleteFlags.FileSystemDirs)) != (AutoCompleteFlags.AutoAppend | AutoCompleteFlags.FileSystemDirs)
+                || SelectionStart != strTyped.Length || strTyped.Length == 0)
+                return;
+            try
+            {
+                string strParent = Path.GetDirectoryName(strTyped + "x");
+                foreach (string strDir in Directory.GetDirectories(strParent).OrderBy(s => s, StringComparer.Ordinal))
+                {
+                    if (strDir.StartsWith(strTyped, StringComparison.Ordinal) && strDir.Length > strTyped.Length)
+                    {
+                        Text = strDir;
+                        Select(strTyped.Length, strDir.Length - strTyped.Length);
+                        return;
+                    }
+                }
+            }
+            catch (IOException) { }
+            catch (UnauthorizedAccessException) { }
+            catch (ArgumentException) { }
         }
 
         protected override void OnDrawItem(DrawItemEventArgs e)
