@@ -94,17 +94,21 @@ namespace NETXP.Controls
             }
         }
 
+        private string strLastTyped = "";
+
         /// <summary>
         /// With AutoAppend and FileSystemDirs, the first folder whose path goes on from what was
-        /// typed is appended and selected, so typing on replaces it. (Mono's combo box has no
-        /// auto-complete of its own.)
+        /// typed is appended and selected, so typing on replaces it; deleting appends nothing.
+        /// (Mono's combo box has no auto-complete of its own.)
         /// </summary>
         protected override void OnTextUpdate(EventArgs e)
         {
             base.OnTextUpdate(e);
             string strTyped = Text;
+            bool bGrew = strTyped.Length > strLastTyped.Length;
+            strLastTyped = strTyped;
             if ((flags & (AutoCompleteFlags.AutoAppend | AutoCompleteFlags.FileSystemDirs)) != (AutoCompleteFlags.AutoAppend | AutoCompleteFlags.FileSystemDirs)
-                || SelectionStart != strTyped.Length || strTyped.Length == 0)
+                || !bGrew || SelectionStart != strTyped.Length)
                 return;
             try
             {
