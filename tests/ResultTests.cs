@@ -51,9 +51,16 @@ namespace MyFileFinder.Tests
             return Enumerable.Range(0, finder.List.Items.Count).Where(i => ((ListItemEx)finder.List.Items[i]).Selected).ToArray();
         }
 
-        private string[] SelectedPaths()
+        /// <summary>
+        /// Searches, selects all, and gives the selection's paths as frmMain's handlers build them.
+        /// </summary>
+        private StringCollection SearchAndSelectAll(string strNames)
         {
-            return finder.List.SelectedItems.Cast<ListItemFileView>().Select(v => v.Path + "\\" + v.Filename).ToArray();
+            finder.Search(strNames, dir.Path);
+            finder.Click("mnuSelectAll_Click");
+            StringCollection col = new StringCollection();
+            col.AddRange(finder.List.SelectedItems.Cast<ListItemFileView>().Select(v => v.Path + "\\" + v.Filename).ToArray());
+            return col;
         }
 
         private static void WaitClosed(Form frm)
@@ -106,10 +113,7 @@ namespace MyFileFinder.Tests
         [Fact]
         public void CopyAndMoveToFolderTakeFilesAndFolders()
         {
-            finder.Search("a.txt, d", dir.Path);
-            finder.Click("mnuSelectAll_Click");
-            StringCollection col = new StringCollection();
-            col.AddRange(SelectedPaths());
+            StringCollection col = SearchAndSelectAll("a.txt, d");
             Assert.Equal(2, col.Count);
 
             string strCopy = Directory.CreateDirectory(dir["copy"]).FullName;
@@ -128,10 +132,7 @@ namespace MyFileFinder.Tests
         [Fact]
         public void DeleteRemovesFilesAndFolders()
         {
-            finder.Search("c.txt, d", dir.Path);
-            finder.Click("mnuSelectAll_Click");
-            StringCollection col = new StringCollection();
-            col.AddRange(SelectedPaths());
+            StringCollection col = SearchAndSelectAll("c.txt, d");
 
             WaitClosed(new frmDeleteDirectory(col));
             Assert.False(File.Exists(dir["c.txt"]) || Directory.Exists(dir["d"]));
