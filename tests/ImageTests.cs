@@ -108,6 +108,9 @@ namespace MyFileFinder.Tests
                 (uint)0);
             yield return new object[] { "mm.tif", Bytes("MM", (ushort)42, (uint)8, tiffEntries, (ushort)8, (ushort)8, (ushort)8), 33, 22, 24 };
             yield return new object[] { "a.pcx", PCX(33, 22), 33, 22, 8 };
+            yield return new object[] { "p.jpg", Bytes((ushort)0xFFD8, (ushort)0xFFE0, (ushort)16, "JFIF", (byte)0, (ushort)0x0101, (byte)0, (ushort)1, (ushort)1, (byte)0, (byte)0,
+                (ushort)0xFFC2, (ushort)17, (byte)8, (ushort)22, (ushort)33, (byte)3, new byte[9], (ushort)0xFFDA, (ushort)12, new byte[10],
+                (byte)0x9E, (byte)0xED, new byte[12], (ushort)0xFFD9), 33, 22, 24 };
             yield return new object[] { "a.sgi", Bytes((ushort)474, (byte)0, (byte)1, (ushort)3, (ushort)33, (ushort)22, (ushort)3, new byte[500]), 33, 22, 24 };
             yield return new object[] { "a.jp2", Bytes((uint)12, "jP  ", (uint)0x0D0A870A, (uint)20, "ftypjp2 ", (uint)0, "jp2 ",
                 (uint)45, "jp2h", (uint)22, "ihdr", (uint)22, (uint)33, (ushort)3, (byte)7, (byte)7, (byte)0, (byte)0,

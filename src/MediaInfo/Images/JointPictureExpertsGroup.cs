@@ -46,6 +46,8 @@ namespace MediaInfo.Images
             StartOfFrame14 = 0xCE,
             StartOfFrame15 = 0xCF,
 
+            StartOfScan = 0xDA,
+
             EndOfImage = 0xD9
         }
 
@@ -57,13 +59,14 @@ namespace MediaInfo.Images
             fs = System.IO.File.OpenRead(Filename);
             br = new System.IO.BinaryReader(fs, System.Text.Encoding.UTF7);
          
-            // Segments are walked up to the end of the file, so whichever APPn or SOF0 segment
-            // comes last sets Width and Height.
-            while (fs.Position < fs.Length)
+            // Segments are walked up to Start of Scan, after which the compressed picture data
+            // follows, so whichever APPn or SOF segment comes last before it sets Width and Height.
+            byte iMarkerType = 0;
+            while (fs.Position < fs.Length && iMarkerType != (byte)MarkerTypes.StartOfScan)
             {
                 // The first byte of each pair is read but not checked.
                 byte iMarkerIndicator = br.ReadByte();
-                byte iMarkerType = br.ReadByte();
+                iMarkerType = br.ReadByte();
  
                 switch ((MarkerTypes)iMarkerType)
                 {
@@ -114,9 +117,11 @@ namespace MediaInfo.Images
                         break;
 
                     case MarkerTypes.StartOfFrame0:
+                    case MarkerTypes.StartOfFrame1:
+                    case MarkerTypes.StartOfFrame2:
                         ushort iSOFLength = FileUtils.SwapUInt16(br.ReadUInt16());
                         byte iSampleRate = br.ReadByte();
-                        // SOF0 stores height before width.
+                        // SOF0, SOF1 and SOF2 store height before width.
                         iHeight = FileUtils.SwapUInt16(br.ReadUInt16());
                         iWidth = FileUtils.SwapUInt16(br.ReadUInt16());
                         byte iComponents = br.ReadByte();
