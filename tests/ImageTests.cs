@@ -107,16 +107,24 @@ namespace MyFileFinder.Tests
                 (ushort)277, (ushort)3, (uint)1, (ushort)3, (ushort)0,
                 (uint)0);
             yield return new object[] { "mm.tif", Bytes("MM", (ushort)42, (uint)8, tiffEntries, (ushort)8, (ushort)8, (ushort)8), 33, 22, 24 };
+            yield return new object[] { "bw.tif", Bytes("MM", (ushort)42, (uint)8, (ushort)2, (ushort)256, (ushort)3, (uint)1, (ushort)33, (ushort)0,
+                (ushort)257, (ushort)3, (uint)1, (ushort)22, (ushort)0, (uint)0), 33, 22, 1 };
             yield return new object[] { "a.pcx", PCX(33, 22), 33, 22, 8 };
+            yield return new object[] { "v5.bmp", Bytes("BM", (int)0, (short)0, (short)0, (int)138, (int)124, (int)33, (int)22, (short)1, (short)32, (int)3, new byte[100]), 33, 22, 32 };
             yield return new object[] { "p.jpg", Bytes((ushort)0xFFD8, (ushort)0xFFE0, (ushort)16, "JFIF", (byte)0, (ushort)0x0101, (byte)0, (ushort)1, (ushort)1, (byte)0, (byte)0,
                 (ushort)0xFFC2, (ushort)17, (byte)8, (ushort)22, (ushort)33, (byte)3, new byte[9], (ushort)0xFFDA, (ushort)12, new byte[10],
                 (byte)0x9E, (byte)0xED, new byte[12], (ushort)0xFFD9), 33, 22, 24 };
+            yield return new object[] { "x.jpg", Bytes((ushort)0xFFD8, (ushort)0xFFE1, (ushort)22, "Exif", (ushort)0, "MM", (ushort)42, (uint)8, new byte[6],
+                (ushort)0xFFC0, (ushort)17, (byte)8, (ushort)22, (ushort)33, (byte)3, new byte[9], (ushort)0xFFDA, (ushort)12, new byte[10], (ushort)0xFFD9), 33, 22, 24 };
             yield return new object[] { "a.sgi", Bytes((ushort)474, (byte)0, (byte)1, (ushort)3, (ushort)33, (ushort)22, (ushort)3, new byte[500]), 33, 22, 24 };
             yield return new object[] { "a.jp2", Bytes((uint)12, "jP  ", (uint)0x0D0A870A, (uint)20, "ftypjp2 ", (uint)0, "jp2 ",
                 (uint)45, "jp2h", (uint)22, "ihdr", (uint)22, (uint)33, (ushort)3, (byte)7, (byte)7, (byte)0, (byte)0,
                 (uint)15, "colr", (byte)1, (byte)0, (byte)0, (uint)16), 33, 22, 24 };
             yield return new object[] { "a.j2k", Bytes((ushort)0xFF4F, (ushort)0xFF51, (ushort)41, (ushort)0, (uint)33, (uint)22, (uint)0, (uint)0,
                 (uint)33, (uint)22, (uint)0, (uint)0, (ushort)1, (byte)7, (byte)1, (byte)1, (ushort)0xFFD9), 33, 22, 8 };
+            yield return new object[] { "c.j2k", Bytes((ushort)0xFF4F, (ushort)0xFF51, (ushort)47, (ushort)0, (uint)33, (uint)22, (uint)0, (uint)0,
+                (uint)33, (uint)22, (uint)0, (uint)0, (ushort)3, new byte[] { 7, 1, 1, 7, 1, 1, 7, 1, 1 }, (ushort)0xFF52, (ushort)12, new byte[10],
+                (ushort)0xFF90, (ushort)10, new byte[8], (ushort)0xFF93, Enumerable.Repeat((byte)0x51, 400).ToArray(), (ushort)0xFFD9), 33, 22, 24 };
             yield return new object[] { "a.lbm", Bytes("FORM", (uint)32, "ILBM", "BMHD", (uint)20, (ushort)33, (ushort)22, (ushort)0, (ushort)0,
                 (byte)8, (byte)0, (byte)1, (byte)0, (ushort)0, (byte)1, (byte)1, (ushort)33, (ushort)22, "BODY", (uint)0), 33, 22, 8 };
             yield return new object[] { "a.img", Bytes((ushort)1, (ushort)8, (ushort)1, (ushort)2, (ushort)85, (ushort)85, (ushort)33, (ushort)22), 33, 22, 1 };

@@ -35,42 +35,46 @@ namespace MediaInfo
 
                 fs = System.IO.File.OpenRead(Filename);
                 br = new System.IO.BinaryReader(fs, System.Text.Encoding.UTF7);
-
-                // BinaryReader reads little-endian, so multi-byte fields go through the FileUtils
-                // swap helpers.
-                ushort iMagicNumber = FileUtils.SwapUInt16(br.ReadUInt16());
-                byte iStorageFormat = br.ReadByte();
-                byte iBitsPerChannel = br.ReadByte();
-                ushort iNumberOfDimensions = FileUtils.SwapUInt16(br.ReadUInt16());
-                iWidth = FileUtils.SwapUInt16(br.ReadUInt16());
-                iHeight = FileUtils.SwapUInt16(br.ReadUInt16());
-                ushort iNumberOfChannels = FileUtils.SwapUInt16(br.ReadUInt16());
-                uint iMinPixelValue = FileUtils.SwapUInt32(br.ReadUInt32());
-                uint iMaxPixelValue = FileUtils.SwapUInt32(br.ReadUInt32());
-                uint iCorrupt = FileUtils.SwapUInt32(br.ReadUInt32());
-                string sImageName = new string(br.ReadChars(80));
-                uint iColourMapID = FileUtils.SwapUInt32(br.ReadUInt32());
-                // The fields before this take 108 bytes, and these 404 make up a 512-byte header.
-                byte[] iDummy = br.ReadBytes(404);
-
-                // The channel byte is scaled by 8 as a byte count. For example, 3 channels of 1
-                // byte give 3 × 8 = 24.
-                iBitsPerPixel = iNumberOfChannels * (iBitsPerChannel * 8);
-                switch (iStorageFormat)
+                try
                 {
-                    case 0:
-                        strCompression = "None";
-                        break;
-                    case 1:
-                        strCompression = "RLE";
-                        break;
-                    default:
-                        strCompression = "Unknown";
-                        break;
-                }
+                    // BinaryReader reads little-endian, so multi-byte fields go through the FileUtils
+                    // swap helpers.
+                    ushort iMagicNumber = FileUtils.SwapUInt16(br.ReadUInt16());
+                    byte iStorageFormat = br.ReadByte();
+                    byte iBitsPerChannel = br.ReadByte();
+                    ushort iNumberOfDimensions = FileUtils.SwapUInt16(br.ReadUInt16());
+                    iWidth = FileUtils.SwapUInt16(br.ReadUInt16());
+                    iHeight = FileUtils.SwapUInt16(br.ReadUInt16());
+                    ushort iNumberOfChannels = FileUtils.SwapUInt16(br.ReadUInt16());
+                    uint iMinPixelValue = FileUtils.SwapUInt32(br.ReadUInt32());
+                    uint iMaxPixelValue = FileUtils.SwapUInt32(br.ReadUInt32());
+                    uint iCorrupt = FileUtils.SwapUInt32(br.ReadUInt32());
+                    string sImageName = new string(br.ReadChars(80));
+                    uint iColourMapID = FileUtils.SwapUInt32(br.ReadUInt32());
+                    // The fields before this take 108 bytes, and these 404 make up a 512-byte header.
+                    byte[] iDummy = br.ReadBytes(404);
 
-                br.Close();
-                fs.Close();
+                    // The channel byte is scaled by 8 as a byte count. For example, 3 channels of 1
+                    // byte give 3 × 8 = 24.
+                    iBitsPerPixel = iNumberOfChannels * (iBitsPerChannel * 8);
+                    switch (iStorageFormat)
+                    {
+                        case 0:
+                            strCompression = "None";
+                            break;
+                        case 1:
+                            strCompression = "RLE";
+                            break;
+                        default:
+                            strCompression = "Unknown";
+                            break;
+                    }
+                }
+                finally
+                {
+                    br.Close();
+                    fs.Close();
+                }
             }
         }
     }

@@ -13,16 +13,20 @@ namespace MediaInfo.Images
 		{
             FileStream fstream = File.OpenRead(Filename);
             BinaryReader binaryReader = new BinaryReader(fstream, System.Text.Encoding.UTF7);
+            try
+            {
+                iWidth = binaryReader.ReadUInt16();
+                iHeight = binaryReader.ReadUInt16();
+                /*UInt32 Flags = */binaryReader.ReadUInt32();
 
-            iWidth = binaryReader.ReadUInt16();
-            iHeight = binaryReader.ReadUInt16();
-            /*UInt32 Flags = */binaryReader.ReadUInt32();
-
-            iBitsPerPixel = 8;
-            strCompression = "RLE";
-
-            binaryReader.Close();
-            fstream.Close();
+                iBitsPerPixel = 8;
+                strCompression = "RLE";
+            }
+            finally
+            {
+                binaryReader.Close();
+                fstream.Close();
+            }
         }
 	}
 }

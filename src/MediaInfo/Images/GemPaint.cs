@@ -37,21 +37,25 @@ namespace MediaInfo.Images
 
             fs = System.IO.File.OpenRead(Filename);
             br = new System.IO.BinaryReader(fs, System.Text.Encoding.UTF7);
-
-            ushort iVersion = FileUtils.SwapUInt16(br.ReadUInt16());
-            ushort iHeaderLength = FileUtils.SwapUInt16(br.ReadUInt16());
-            // The plane count at offset 4 is stored as the bit depth, so one plane gives 1.
-            iBitsPerPixel = FileUtils.SwapUInt16(br.ReadUInt16());
-            ushort iXYAspect = FileUtils.SwapUInt16(br.ReadUInt16());
-            ushort iXYAspectRatio = FileUtils.SwapUInt16(br.ReadUInt16());
-            ushort iOrientation = FileUtils.SwapUInt16(br.ReadUInt16());
-            iWidth = FileUtils.SwapUInt16(br.ReadUInt16());
-            iHeight = FileUtils.SwapUInt16(br.ReadUInt16());
-            // This is set to RLE for every file, and no header field is checked.
-            strCompression = "RLE";
-
-            br.Close();
-            fs.Close();
+            try
+            {
+                ushort iVersion = FileUtils.SwapUInt16(br.ReadUInt16());
+                ushort iHeaderLength = FileUtils.SwapUInt16(br.ReadUInt16());
+                // The plane count at offset 4 is stored as the bit depth, so one plane gives 1.
+                iBitsPerPixel = FileUtils.SwapUInt16(br.ReadUInt16());
+                ushort iXYAspect = FileUtils.SwapUInt16(br.ReadUInt16());
+                ushort iXYAspectRatio = FileUtils.SwapUInt16(br.ReadUInt16());
+                ushort iOrientation = FileUtils.SwapUInt16(br.ReadUInt16());
+                iWidth = FileUtils.SwapUInt16(br.ReadUInt16());
+                iHeight = FileUtils.SwapUInt16(br.ReadUInt16());
+                // This is set to RLE for every file, and no header field is checked.
+                strCompression = "RLE";
+            }
+            finally
+            {
+                br.Close();
+                fs.Close();
+            }
         }
     }
 }

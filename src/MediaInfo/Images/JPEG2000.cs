@@ -18,52 +18,61 @@ namespace MediaInfo.Images
         {
             FileStream fs = File.OpenRead(Filename);
             BinaryReader br = new BinaryReader(fs, Encoding.UTF7);
-            while (fs.Position < fs.Length)
+            try
             {
-                br.ReadByte();
-                byte marker = br.ReadByte();
-                switch ((MarkerTypes)marker)
+                while (fs.Position < fs.Length)
                 {
-                    case MarkerTypes.ImageSize:
-                        {
+                    br.ReadByte();
+                    byte marker = br.ReadByte();
+                    switch ((MarkerTypes)marker)
+                    {
+                        case MarkerTypes.ImageSize:
                             {
-                                FileUtils.SwapUInt16(br.ReadUInt16());
-                                FileUtils.SwapUInt16(br.ReadUInt16());
-                                iWidth = (int)FileUtils.SwapUInt32(br.ReadUInt32());
-                                iHeight = (int)FileUtils.SwapUInt32(br.ReadUInt32());
-                                FileUtils.SwapUInt32(br.ReadUInt32());
-                                FileUtils.SwapUInt32(br.ReadUInt32());
-                                FileUtils.SwapUInt32(br.ReadUInt32()); 
-                                FileUtils.SwapUInt32(br.ReadUInt32());
-                                FileUtils.SwapUInt32(br.ReadUInt32());
-                                FileUtils.SwapUInt32(br.ReadUInt32());
-                                ushort numComponents = FileUtils.SwapUInt16(br.ReadUInt16());
-                                byte Ssiz = (byte)(((byte)br.ReadByte() + 1) & 0x7F);
-                                iBitsPerPixel = numComponents * Ssiz;  
-                                br.ReadByte();
-                                br.ReadByte();
+                                {
+                                    FileUtils.SwapUInt16(br.ReadUInt16());
+                                    FileUtils.SwapUInt16(br.ReadUInt16());
+                                    iWidth = (int)FileUtils.SwapUInt32(br.ReadUInt32());
+                                    iHeight = (int)FileUtils.SwapUInt32(br.ReadUInt32());
+                                    FileUtils.SwapUInt32(br.ReadUInt32());
+                                    FileUtils.SwapUInt32(br.ReadUInt32());
+                                    FileUtils.SwapUInt32(br.ReadUInt32()); 
+                                    FileUtils.SwapUInt32(br.ReadUInt32());
+                                    FileUtils.SwapUInt32(br.ReadUInt32());
+                                    FileUtils.SwapUInt32(br.ReadUInt32());
+                                    ushort numComponents = FileUtils.SwapUInt16(br.ReadUInt16());
+                                    byte Ssiz = (byte)(((byte)br.ReadByte() + 1) & 0x7F);
+                                    iBitsPerPixel = numComponents * Ssiz;  
+                                    br.ReadByte();
+                                    br.ReadByte();
+                                    // The other components' three bytes each; the depth is taken from the first.
+                                    fs.Seek((numComponents - 1) * 3, SeekOrigin.Current);
+                                    break;
+                                }
+                            }
+                        case MarkerTypes.StartOfCodeStream:
+                            break;
+                        // The compressed data follows, so the header ends here.
+                        case MarkerTypes.StartOfData:
+                            fs.Seek(0, SeekOrigin.End);
+                            break;
+                        case MarkerTypes.EndOfCodeStream:
+                            break;
+                        default:
+                            {
+                                ushort length = FileUtils.SwapUInt16(br.ReadUInt16());
+                                fs.Seek(length - 2, SeekOrigin.Current);
                                 break;
                             }
-                        }
-                    case MarkerTypes.StartOfCodeStream:
-                        break;
-                    case MarkerTypes.StartOfData:
-                        break;
-                    case MarkerTypes.EndOfCodeStream:
-                        break;
-                    default:
-                        {
-                            ushort length = FileUtils.SwapUInt16(br.ReadUInt16());
-                            fs.Seek(length - 2, SeekOrigin.Current);
-                            break;
-                        }
+                    }
                 }
+
+                strCompression = "JPEG 2000";
             }
-
-            strCompression = "JPEG 2000";
-            br.Close();
-            fs.Close();
-
+            finally
+            {
+                br.Close();
+                fs.Close();
+            }
         }
     }
 
@@ -75,58 +84,64 @@ namespace MediaInfo.Images
 
             FileStream fs = File.OpenRead(Filename);
             BinaryReader br = new BinaryReader(fs, Encoding.UTF7);
-            // the superbox
-            while (fs.Position < fs.Length)
+            try
             {
-                uint boxSize = FileUtils.SwapUInt32(br.ReadUInt32());
-                string boxType = new string(br.ReadChars(4));
-                switch (boxType)
+                // the superbox
+                while (fs.Position < fs.Length)
                 {
-                    case "jp2h":
-                        break;
-                    case "ihdr":
-                        {
-                            iHeight = (int)FileUtils.SwapUInt32(br.ReadUInt32());
-                            iWidth = (int)FileUtils.SwapUInt32(br.ReadUInt32());
-                            numComponents = FileUtils.SwapUInt16(br.ReadUInt16());
-                            byte bpc = (byte)br.ReadByte();
-                            if (bpc != 0)
-                            {
-                                iBitsPerPixel = numComponents * ((bpc & 0x7F) + 1);
-                            }
-                            byte c = (byte)br.ReadByte();
-                            switch (c)
-                            {
-                                case 7:
-                                    strCompression = "JPEG2000";
-                                    break;
-                                default:
-                                    strCompression = "Unknown";
-                                    break;
-                            }
-                            br.ReadByte();
-                            br.ReadByte();
+                    uint boxSize = FileUtils.SwapUInt32(br.ReadUInt32());
+                    string boxType = new string(br.ReadChars(4));
+                    switch (boxType)
+                    {
+                        case "jp2h":
                             break;
-                        }
-                    case "bpcc":
-                        {
-                            iBitsPerPixel = 0;
-                            for (int i = 0; i < numComponents; i++)
+                        case "ihdr":
                             {
-                                iBitsPerPixel += (((byte)br.ReadByte() + 1) & 0x7F);
+                                iHeight = (int)FileUtils.SwapUInt32(br.ReadUInt32());
+                                iWidth = (int)FileUtils.SwapUInt32(br.ReadUInt32());
+                                numComponents = FileUtils.SwapUInt16(br.ReadUInt16());
+                                byte bpc = (byte)br.ReadByte();
+                                // 0xFF means the depths differ, and a bpcc box gives them.
+                                if (bpc != 0xFF)
+                                {
+                                    iBitsPerPixel = numComponents * ((bpc & 0x7F) + 1);
+                                }
+                                byte c = (byte)br.ReadByte();
+                                switch (c)
+                                {
+                                    case 7:
+                                        strCompression = "JPEG2000";
+                                        break;
+                                    default:
+                                        strCompression = "Unknown";
+                                        break;
+                                }
+                                br.ReadByte();
+                                br.ReadByte();
+                                break;
                             }
-                            break;
-                        }
-                    default:
-                        {
-                            fs.Seek(boxSize - 8u, SeekOrigin.Current);
-                            break;
-                        }
+                        case "bpcc":
+                            {
+                                iBitsPerPixel = 0;
+                                for (int i = 0; i < numComponents; i++)
+                                {
+                                    iBitsPerPixel += (((byte)br.ReadByte() + 1) & 0x7F);
+                                }
+                                break;
+                            }
+                        default:
+                            {
+                                fs.Seek(boxSize - 8u, SeekOrigin.Current);
+                                break;
+                            }
+                    }
                 }
             }
-
-            br.Close();
-            fs.Close();
+            finally
+            {
+                br.Close();
+                fs.Close();
+            }
         }
     }
 }

@@ -11,22 +11,26 @@ namespace MediaInfo.Images
 
             fs = System.IO.File.OpenRead(Filename);
             br = new System.IO.BinaryReader(fs, System.Text.Encoding.UTF7);
+            try
+            {
+                // check for magic number? there are none, only have version number
+                uint iVersion = FileUtils.SwapUInt32(br.ReadUInt32());
 
-            // check for magic number? there are none, only have version number
-            uint iVersion = FileUtils.SwapUInt32(br.ReadUInt32());
-
-            // always header of 512 bytes, width of 576px
-            // and height of 720px.
-            fs.Seek(512, System.IO.SeekOrigin.Begin);
-            // Nothing read from the file affects these values, so every file gives the same
-            // result.
-            iWidth = 576;
-            iHeight = 720;
-            iBitsPerPixel = 1;
-            strCompression = "Packbits";
-
-            br.Close();
-            fs.Close();
+                // always header of 512 bytes, width of 576px
+                // and height of 720px.
+                fs.Seek(512, System.IO.SeekOrigin.Begin);
+                // Nothing read from the file affects these values, so every file gives the same
+                // result.
+                iWidth = 576;
+                iHeight = 720;
+                iBitsPerPixel = 1;
+                strCompression = "Packbits";
+            }
+            finally
+            {
+                br.Close();
+                fs.Close();
+            }
         }
     }
 }
