@@ -212,5 +212,14 @@ namespace MyFileFinder.Tests
         {
             Assert.Equal(bMatch, StringUtils.Match(strText, strWildcard, true));
         }
+
+        [Fact]
+        public void PathAndSizeTextRules()
+        {
+            Assert.Equal("dir", StringUtils.GetDirRev("dir\\file.txt", 0));
+            Assert.Equal(4u, StringUtils.GetNumSegments("\\\\server\\share\\a.txt"));
+            Assert.Equal("share\\", StringUtils.GetSegment("\\\\server\\share\\a.txt", 3));
+            Assert.Equal(123, StringUtils.FromByteFormat("123"));
+        }
     }
 }

@@ -102,9 +102,8 @@ namespace MyFileFinder.Net
 		/// </summary>
 		public static string GetShortPath( string strFullPath, uint iMaxLength )
 		{
-			// A path one shorter than the limit comes back untouched; one exactly at the limit
-			// still goes through the shortening steps.
-			if( strFullPath.Length < iMaxLength )
+			// A path that fits the limit comes back untouched.
+			if( strFullPath.Length <= iMaxLength )
 			return strFullPath;
 
 			string strShortPath = strFullPath.Trim();
@@ -369,8 +368,9 @@ namespace MyFileFinder.Net
 			}
 			while( iLength > 0 );
 
-			// Hit beginning of string.
-			if( iLength < 0 )
+			// Hit beginning of string. With no separator before the folder (iStart still 0), the
+			// folder starts the string and is checked below like any other.
+			if( iLength < 0 && iStart > 0 )
 			{
 				// See if left over directory from beginning of string.
 				char chLeftOver = strFullPath[ iStart - 1 ];
@@ -617,8 +617,7 @@ namespace MyFileFinder.Net
 		}
 
 		/// <summary>
-		/// Returns the text after the last '.' before any '?', or null if there is no dot. The dot
-		/// search is not stopped at the last separator, so a dot in a folder name can count.
+		/// Returns the text after the last '.' before any '?', or null if the file name has no dot.
 		/// </summary>
 		public static string GetExtension( string strFullPath )
 		{
@@ -634,9 +633,10 @@ namespace MyFileFinder.Net
 			if( iEnd < 0 )
 			iEnd = strFullPath.Length - 1;
 
-			// Find last '.' before the ending separator.
+			// Find last '.' before the ending separator; one in a folder name does not count.
+			int iNameStart = iStart;
 			iStart = strFullPath.LastIndexOf( ".", iEnd ) + 1;
-			if( iStart <= 0 )
+			if( iStart <= iNameStart )
 			return null;
 
 			return strFullPath.Substring( iStart, iEnd - iStart + 1 );
@@ -668,7 +668,7 @@ namespace MyFileFinder.Net
 					iIndex = iFound + 1;
 				}
 			}
-			while( iFound > 0 );
+			while( iFound >= 0 );
 
 			// End with '/' or '\' indicates extra segment.
 			if( strFullPath.EndsWith( "\\" ) || strFullPath.EndsWith( "/" ) )
@@ -738,7 +738,7 @@ namespace MyFileFinder.Net
 					break;
 				}
 			}
-			while( iIndex > 1 );
+			while( iIndex > 0 );
 
 			// If you don't have the segment you have to end with the ending.
 			if( iSegment > iIndex2 )
@@ -1042,8 +1042,8 @@ namespace MyFileFinder.Net
 
 		public static FileAttributes ToFileAttributes( string strAttributes )
 		{
-			// Normal is kept in the result even when other flags are added.
-			FileAttributes attr = FileAttributes.Normal;
+			// Normal is valid only alone, so it is given only when no other flag is set.
+			FileAttributes attr = 0;
 
 
 			if( strAttributes.IndexOf( 'R' ) >= 0 )
@@ -1059,14 +1059,13 @@ namespace MyFileFinder.Net
 			if( strAttributes.IndexOf( 'C' ) >= 0 )
 			attr |= FileAttributes.Compressed;
 
-			return attr;
+			return attr == 0 ? FileAttributes.Normal : attr;
 		}
 
 		/// <summary>
 		/// Parses sizes such as "1.5 MB" with 1024-based units. The text before the last 'B', minus
 		/// one more character, is parsed as the number, so the unit letter or space before the 'B'
-		/// is assumed. A string without 'B' gives a negative length and Substring throws. An empty
-		/// string gives -1.
+		/// is assumed. A string without 'B' is a plain number of bytes. An empty string gives -1.
 		/// </summary>
 		public static long FromByteFormat( string strSize )
 		{
@@ -1076,7 +1075,7 @@ namespace MyFileFinder.Net
 			if( strSize.Length == 0 )
 			return -1;
 
-			string strNumber = strSize.Substring( 0, ( strSize.LastIndexOf( "B" ) - 1 ) );
+			string strNumber = strSize.LastIndexOf( "B" ) < 0 ? strSize : strSize.Substring( 0, ( strSize.LastIndexOf( "B" ) - 1 ) );
 			double dNumber = Convert.ToDouble( strNumber );
 
 			if( strSize.LastIndexOf( "TB" ) >= 0 )
