@@ -99,6 +99,7 @@ namespace MyFileFinder.Tests
 
             finder.Check("chkArchivesAsFolders");
             Assert.Equal(new[] { "a.txt", "b.txt" }, finder.Search("*.txt", dir.Path));
+            Assert.Equal(new[] { "a.txt", "b.txt" }, finder.Search("*.txt, a*", dir.Path));
             ListItemStandardView view = finder.Results<ListItemStandardView>().Single(v => v.Filename == "b.txt");
             Assert.Equal(Path.Combine(strPath, "docs"), view.Path);
             Assert.Equal(11, view.FileSize);

@@ -91,6 +91,27 @@ namespace MyFileFinder.Tests
             return Names();
         }
 
+        /// <summary>
+        /// Runs the action, closing each message box that it shows, and gives how many there were.
+        /// </summary>
+        public static int CloseMessages(Action act)
+        {
+            int iCount = 0;
+            System.Windows.Forms.Timer tmr = new System.Windows.Forms.Timer { Interval = 50 };
+            tmr.Tick += (s, e) =>
+            {
+                foreach (Form frm in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
+                {
+                    frm.Close();
+                    iCount++;
+                }
+            };
+            tmr.Start();
+            try { act(); }
+            finally { tmr.Dispose(); }
+            return iCount;
+        }
+
         public void Dispose()
         {
             Form.Dispose();

@@ -81,6 +81,13 @@ namespace MyFileFinder.Tests
                 Assert.Equal(new[] { 40, 20, 8 }, new[] { views[1].ImageWidth, views[1].ImageHeight, views[1].BitDepth });
                 Assert.Null(views[1].Preview);
             }
+
+            using (frmImageOptions frmOpts = new frmImageOptions())
+            {
+                ((ComboBox)frmOpts.Controls["cboWidth"]).SelectedIndex = 0;
+                Assert.Equal(1, Finder.CloseMessages(() => typeof(frmImageOptions).GetMethod("btnOk_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(frmOpts, new object[] { null, EventArgs.Empty })));
+                Assert.Null(frmOpts.Options);
+            }
         }
 
         [Fact]

@@ -104,10 +104,17 @@ namespace MyFileFinder.Tests
             finder.Click("mnuEdit_DropDownOpening");
             Assert.True(finder.Get<ToolStripMenuItem>("mnuMoveToFolder").Enabled);
 
+            Control crlOld = finder.List.Items[0];
             finder.Text("txtContainingText", "o");
             finder.Search("*", dir.Path);
+            Assert.True(crlOld.IsDisposed);
             finder.Click("mnuSelectAll_Click");
             Assert.Equal(new[] { 0, 1, 2 }, Selected());
+
+            finder.List.RemoveAt(0);
+            ClickItem(0);
+            ClickItem(1, Keys.Shift);
+            Assert.Equal(new[] { 0, 1 }, Selected());
         }
 
         [Fact]

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using MyFileFinder.Net;
@@ -25,6 +26,9 @@ namespace MyFileFinder.Tests
             Directory.CreateDirectory(dir["docs"]);
             File.SetLastWriteTime(dir["app.log"], new DateTime(2020, 1, 1));
         }
+
+        [DllImport("libc")]
+        private static extern int symlink(string strTarget, string strLink);
 
         public void Dispose()
         {
@@ -102,6 +106,12 @@ namespace MyFileFinder.Tests
             finder.Check("radStandardSize");
             finder.Get<ComboBox>("cboStandardSize").SelectedIndex = 1;
             Assert.Empty(finder.Search("*", dir.Path));
+
+            finder.Check("radSpecifiedSize");
+            finder.Check("radSpecifiedSizeBetween");
+            finder.Text("txtSpecifiedSizeFrom", "");
+            Assert.Equal(1, Finder.CloseMessages(() => finder.Search("*", dir.Path)));
+            Assert.Null(finder.Get<SearchOptions>("opts"));
         }
 
         [Fact]
@@ -116,6 +126,9 @@ namespace MyFileFinder.Tests
             finder.Check("chkCaseSensitive");
             finder.Text("txtContainingText", "HELLO");
             Assert.Equal(new[] { "Notes2.TXT" }, finder.Search("*", dir.Path));
+
+            symlink("missing", dir["gone.txt"]);
+            Assert.Equal(1, Finder.CloseMessages(() => finder.Search("*", dir.Path)));
         }
 
         private void ChooseFileType(int iType, frmTextOptions frmOpts, string strText)
@@ -144,6 +157,21 @@ namespace MyFileFinder.Tests
             ChooseFileType(1, new frmHTMLOptions(), "words & more");
             Assert.Equal(new[] { "page.html" }, finder.Search("*", dir.Path));
             Assert.Contains("Some page words & more", finder.Results<ListItemDocumentView>()[0].Text);
+        }
+
+        [Fact]
+        public void ASearchRunsOneAtATimeAndClearStopsIt()
+        {
+            for (int i = 0; i < 300; i++)
+                dir.Write("many/f" + i + ".txt", "x");
+            finder.Text("txtFilename", "*");
+            finder.Text("cboLocation", dir["many"]);
+            Button btnSearch = finder.Get<Button>("btnSearch");
+            btnSearch.PerformClick();
+            btnSearch.PerformClick();
+            finder.Click("btnClear_Click");
+            Assert.Empty(finder.Names());
+            Assert.True(btnSearch.Enabled);
         }
 
         [Fact]

@@ -60,12 +60,14 @@ namespace MyFileFinder.Net
 						string FullPathArchiveFilename = StringUtils.MakeDir(Filename) + zEntry.Name;	//For look up in catalogue
 						FullPathArchiveFilename = FullPathArchiveFilename.Replace("/", @"\");
 
-						// An entry matching several patterns is added once per pattern, so the
-						// list can hold duplicates.
+						// An entry matching several patterns is added once, for the first.
 						foreach (string SearchPattern in opts.strzFilenames)
 						{
 							if (SearchingUtils.Match(ArchiveFilename, SearchPattern, opts))
+							{
 								lstMatchedFilenames.Add(new FileDetails(ArchiveFilename, FullPathArchiveFilename));
+								break;
+							}
 						}
 					}
 				}
@@ -83,28 +85,36 @@ namespace MyFileFinder.Net
 			// handle.
 			unRar.Open(Filename, Unrar.OpenMode.List);
 
-			while (unRar.ReadHeader())
+			try
 			{
-				if (!unRar.CurrentFile.IsDirectory)
+				while (unRar.ReadHeader())
 				{
-					string ArchiveFilename = Path.GetTempPath() + unRar.CurrentFile.FileName; ExtractFile(Filename, unRar.CurrentFile.FileName);
-					ArchiveFilename = ArchiveFilename.Replace("/", @"\");
-
-					string FullPathArchiveFilename = StringUtils.MakeDir(Filename) + unRar.CurrentFile.FileName;	//For look up in catalogue
-					FullPathArchiveFilename = FullPathArchiveFilename.Replace("/", @"\");
-
-					foreach (string SearchPattern in opts.strzFilenames)
+					if (!unRar.CurrentFile.IsDirectory)
 					{
-						if (SearchingUtils.Match(ArchiveFilename, SearchPattern, opts))
-							lstMatchedFilenames.Add(new FileDetails(ArchiveFilename, FullPathArchiveFilename));
+						string ArchiveFilename = Path.GetTempPath() + unRar.CurrentFile.FileName; ExtractFile(Filename, unRar.CurrentFile.FileName);
+						ArchiveFilename = ArchiveFilename.Replace("/", @"\");
+
+						string FullPathArchiveFilename = StringUtils.MakeDir(Filename) + unRar.CurrentFile.FileName;	//For look up in catalogue
+						FullPathArchiveFilename = FullPathArchiveFilename.Replace("/", @"\");
+
+						foreach (string SearchPattern in opts.strzFilenames)
+						{
+							if (SearchingUtils.Match(ArchiveFilename, SearchPattern, opts))
+							{
+								lstMatchedFilenames.Add(new FileDetails(ArchiveFilename, FullPathArchiveFilename));
+								break;
+							}
+						}
+						// Moves past the current entry's data so the next ReadHeader lands on the
+						// following header.
+						unRar.Skip();
 					}
-					// Moves past the current entry's data so the next ReadHeader lands on the
-					// following header.
-					unRar.Skip();
 				}
 			}
-
-			unRar.Close();
+			finally
+			{
+				unRar.Close();
+			}
 
 			return lstMatchedFilenames;
 		}
@@ -131,7 +141,10 @@ namespace MyFileFinder.Net
 						foreach (string SearchPattern in opts.strzFilenames)
 						{
 							if (SearchingUtils.Match(ArchiveFilename, SearchPattern, opts))
+							{
 								lstMatchedFilenames.Add(new FileDetails(ArchiveFilename, FullPathArchiveFilename));
+								break;
+							}
 						}
 					}
 				}
@@ -230,29 +243,34 @@ namespace MyFileFinder.Net
 			unRar.DestinationPath = Path.GetTempPath();
 			unRar.Open(ArchiveFilename, Unrar.OpenMode.Extract);
 
-			while (unRar.ReadHeader())
+			try
 			{
-				string localDir = Path.GetDirectoryName(unRar.CurrentFile.FileName);
-
-				string data = Path.GetFileName(unRar.CurrentFile.FileName);
-				string localFile = Path.GetTempPath() + unRar.CurrentFile.FileName;
-
-				if (data != string.Empty)
+				while (unRar.ReadHeader())
 				{
-					if (Filename == unRar.CurrentFile.FileName)
+					string localDir = Path.GetDirectoryName(unRar.CurrentFile.FileName);
+
+					string data = Path.GetFileName(unRar.CurrentFile.FileName);
+					string localFile = Path.GetTempPath() + unRar.CurrentFile.FileName;
+
+					if (data != string.Empty)
 					{
-						// An entry that resolves outside the temp folder is found but not
-						// extracted; the search still ends here.
-						if (IsInsideTempPath(localFile))
-							unRar.Extract();
-						break;
+						if (Filename == unRar.CurrentFile.FileName)
+						{
+							// An entry that resolves outside the temp folder is found but not
+							// extracted; the search still ends here.
+							if (IsInsideTempPath(localFile))
+								unRar.Extract();
+							break;
+						}
 					}
+
+					unRar.Skip();
 				}
-
-				unRar.Skip();
 			}
-
-			unRar.Close();
+			finally
+			{
+				unRar.Close();
+			}
 		}
 
 		private static void ExtractFileFrom7Zip(string ArchiveFilename, string Filename)

@@ -45,19 +45,29 @@ namespace MyFileFinder.Net
             lstItem.Width = pnlFlow.Width - 24;
         }
 
+        /// <summary>
+        /// Removed items are disposed, which frees their window handles.
+        /// </summary>
         public void Remove(ListItemEx lstItem)
         {
             pnlFlow.Controls.Remove(lstItem);
+            lstItem.Dispose();
         }
 
         public void RemoveAt(int index)
         {
+            Control crl = pnlFlow.Controls[index];
             pnlFlow.Controls.RemoveAt(index);
+            crl.Dispose();
         }   
 
         public void Clear()
         {
+            Control[] crls = new Control[pnlFlow.Controls.Count];
+            pnlFlow.Controls.CopyTo(crls, 0);
             pnlFlow.Controls.Clear();
+            foreach (Control crl in crls)
+                crl.Dispose();
         }
 
         public Control.ControlCollection Items
@@ -132,16 +142,14 @@ namespace MyFileFinder.Net
                     if (bActivateMultiSelect_Ctrl || bStickySelection)
                     {
                         lstItem.Selected = !lstItem.Selected;
-                        // The anchor comes from the focused control's TabIndex, not from the
-                        // clicked item.
-                        iInitialShiftIndex = ActiveControl.TabIndex;
+                        // The anchor is the clicked item's position in the panel.
+                        iInitialShiftIndex = pnlFlow.Controls.IndexOf(lstItem);
                     }
                     else if (bActivateMultiSelect_Shift)
                     {
-                        // The range is compared with panel positions, so it assumes each item's
-                        // TabIndex equals its index in the panel.
-                        int iMinIndex = Math.Min(iInitialShiftIndex, lstItem.TabIndex);
-                        int iMaxIndex = Math.Max(iInitialShiftIndex, lstItem.TabIndex);
+                        // The range is of panel positions.
+                        int iMinIndex = Math.Min(iInitialShiftIndex, pnlFlow.Controls.IndexOf(lstItem));
+                        int iMaxIndex = Math.Max(iInitialShiftIndex, pnlFlow.Controls.IndexOf(lstItem));
 
                         for (int i = 0; i < pnlFlow.Controls.Count; i++)
                         {
@@ -156,7 +164,7 @@ namespace MyFileFinder.Net
                     else
                     {
                         SelectItem(lstItem);
-                        iInitialShiftIndex = ActiveControl.TabIndex;
+                        iInitialShiftIndex = pnlFlow.Controls.IndexOf(lstItem);
                     }
                 }
                 else

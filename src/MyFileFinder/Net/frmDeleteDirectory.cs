@@ -58,7 +58,16 @@ namespace MyFileFinder.Net
         {
             int iCount = 0;
 
-            string[] strDirectories = Directory.GetDirectories(strDirectory);
+            // A folder that cannot be read counts as empty here; deleting it shows the error.
+            string[] strDirectories;
+            try
+            {
+                strDirectories = Directory.GetDirectories(strDirectory);
+            }
+            catch (UnauthorizedAccessException)
+            {
+                return 0;
+            }
             foreach (string strSubDirectory in strDirectories)
             {
                 iCount += CalculateDirectoryCount(strSubDirectory);
@@ -115,7 +124,10 @@ namespace MyFileFinder.Net
 
         private void wrkThread_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Runs on the UI thread; the form closes whether the work finished or was cancelled.
+            // Runs on the UI thread; the form closes whether the work finished, was cancelled or
+            // stopped on an error, which is shown first.
+            if (e.Error != null)
+                MessageBox.Show(e.Error.Message, "Error Deleting file", MessageBoxButtons.OK, MessageBoxIcon.Error);
             Close();
 
             // Finished, notify listeners...
@@ -156,9 +168,17 @@ namespace MyFileFinder.Net
                     return;
             }
 
-            // Delete the directory now...
-            if (Directory.Exists(strDirectory))
-                Directory.Delete(strDirectory);
+            // Delete the directory now... It is still there if a file in it could not be deleted;
+            // that is shown, and deletion goes on with the next entry.
+            try
+            {
+                if (Directory.Exists(strDirectory))
+                    Directory.Delete(strDirectory);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Error Deleting file", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         /// <summary>

@@ -41,91 +41,102 @@ namespace MyFileFinder.Net
 
         /// <summary>
         /// Each combo index maps to a From/To range. Convert.ToInt32 throws FormatException on
-        /// empty or non-numeric text.
+        /// empty or non-numeric text, which is caught below.
         /// </summary>
         private void btnOk_Click(object sender, EventArgs e)
         {
-            opts = new ImageOptions();
-            switch (cboWidth.SelectedIndex)
+            try
             {
-                // Equals is a range whose two ends are the same value.
-                case 0:
-                    opts.WidthFrom = Convert.ToInt32(txtWidthFrom.Text);
-                    opts.WidthTo = opts.WidthFrom;
-                    break;
-                case 1:
-                    opts.WidthFrom = Convert.ToInt32(txtWidthFrom.Text);
-                    opts.WidthTo = Convert.ToInt32(txtWidthTo.Text);
-                    break;
-                case 2:
-                    opts.WidthFrom = Convert.ToInt32(txtWidthFrom.Text);
-                    // Int32.MaxValue stands for no upper limit.
-                    opts.WidthTo = Int32.MaxValue;
-                    break;
-                // At most shows only the From box, so that box's text becomes the upper limit.
-                case 3:
-                    opts.WidthFrom = 0;
-                    opts.WidthTo = Convert.ToInt32(txtWidthFrom.Text);
-                    break;
-                case 4:
-                    // Any spans 0 to Int32.MaxValue, so no text box is read.
-                    opts.WidthFrom = 0;
-                    opts.WidthTo = Int32.MaxValue;
-                    break;
-            }
+                opts = new ImageOptions();
+                switch (cboWidth.SelectedIndex)
+                {
+                    // Equals is a range whose two ends are the same value.
+                    case 0:
+                        opts.WidthFrom = Convert.ToInt32(txtWidthFrom.Text);
+                        opts.WidthTo = opts.WidthFrom;
+                        break;
+                    case 1:
+                        opts.WidthFrom = Convert.ToInt32(txtWidthFrom.Text);
+                        opts.WidthTo = Convert.ToInt32(txtWidthTo.Text);
+                        break;
+                    case 2:
+                        opts.WidthFrom = Convert.ToInt32(txtWidthFrom.Text);
+                        // Int32.MaxValue stands for no upper limit.
+                        opts.WidthTo = Int32.MaxValue;
+                        break;
+                    // At most shows only the From box, so that box's text becomes the upper limit.
+                    case 3:
+                        opts.WidthFrom = 0;
+                        opts.WidthTo = Convert.ToInt32(txtWidthFrom.Text);
+                        break;
+                    case 4:
+                        // Any spans 0 to Int32.MaxValue, so no text box is read.
+                        opts.WidthFrom = 0;
+                        opts.WidthTo = Int32.MaxValue;
+                        break;
+                }
 
-            // Height follows the same index-to-range rules as width.
-            switch (cboHeight.SelectedIndex)
+                // Height follows the same index-to-range rules as width.
+                switch (cboHeight.SelectedIndex)
+                {
+                    case 0:
+                        opts.HeightFrom = Convert.ToInt32(txtHeightFrom.Text);
+                        opts.HeightTo = opts.HeightFrom;
+                        break;
+                    case 1:
+                        opts.HeightFrom = Convert.ToInt32(txtHeightFrom.Text);
+                        opts.HeightTo = Convert.ToInt32(txtHeightTo.Text);
+                        break;
+                    case 2:
+                        opts.HeightFrom = Convert.ToInt32(txtHeightFrom.Text);
+                        opts.HeightTo = Int32.MaxValue;
+                        break;
+                    case 3:
+                        opts.HeightFrom = 0;
+                        opts.HeightTo = Convert.ToInt32(txtHeightFrom.Text);
+                        break;
+                    case 4:
+                        opts.HeightFrom = 0;
+                        opts.HeightTo = Int32.MaxValue;
+                        break;
+                }
+
+                switch (cboBitDepth.SelectedIndex)
+                {
+                    case 0:	// 1 bit
+                        opts.BitDepth = 1;
+                        break;
+                    case 1:	// 4 bit
+                        opts.BitDepth = 4;
+                        break;
+                    case 2:	// 8 bit
+                        opts.BitDepth = 8;
+                        break;
+                    case 3:	// 16 bit
+                        opts.BitDepth = 16;
+                        break;
+                    case 4:	// 24 bit
+                        opts.BitDepth = 24;
+                        break;
+                    case 5:	// 32 bit
+                        opts.BitDepth = 32;
+                        break;
+                    case 6:	// any
+                        // -1 marks any bit depth.
+                        opts.BitDepth = -1;
+                        break;
+                }
+
+                this.Close();
+            }
+            catch (FormatException)
             {
-                case 0:
-                    opts.HeightFrom = Convert.ToInt32(txtHeightFrom.Text);
-                    opts.HeightTo = opts.HeightFrom;
-                    break;
-                case 1:
-                    opts.HeightFrom = Convert.ToInt32(txtHeightFrom.Text);
-                    opts.HeightTo = Convert.ToInt32(txtHeightTo.Text);
-                    break;
-                case 2:
-                    opts.HeightFrom = Convert.ToInt32(txtHeightFrom.Text);
-                    opts.HeightTo = Int32.MaxValue;
-                    break;
-                case 3:
-                    opts.HeightFrom = 0;
-                    opts.HeightTo = Convert.ToInt32(txtHeightFrom.Text);
-                    break;
-                case 4:
-                    opts.HeightFrom = 0;
-                    opts.HeightTo = Int32.MaxValue;
-                    break;
+                // A size box is empty or not a number: no options are kept, and the OK result is
+                // taken back.
+                opts = null;
+                DialogResult = DialogResult.None;
+                MessageBox.Show("Specified size is invalid. Please enter a number and try again.");
             }
-
-            switch (cboBitDepth.SelectedIndex)
-            {
-                case 0:	// 1 bit
-                    opts.BitDepth = 1;
-                    break;
-                case 1:	// 4 bit
-                    opts.BitDepth = 4;
-                    break;
-                case 2:	// 8 bit
-                    opts.BitDepth = 8;
-                    break;
-                case 3:	// 16 bit
-                    opts.BitDepth = 16;
-                    break;
-                case 4:	// 24 bit
-                    opts.BitDepth = 24;
-                    break;
-                case 5:	// 32 bit
-                    opts.BitDepth = 32;
-                    break;
-                case 6:	// any
-                    // -1 marks any bit depth.
-                    opts.BitDepth = -1;
-                    break;
-            }
-
-            this.Close();
         }
 
         private void btnCancel_Click(object sender, EventArgs e)

@@ -662,8 +662,19 @@ namespace MyFileFinder.Net
                 // Attempt to load user selected file into the program
                 System.Xml.Serialization.XmlSerializer myDeSerializer = new System.Xml.Serialization.XmlSerializer(typeof(SearchOptions));
                 FileStream myFileStream = new FileStream(dlgOpen.FileName, FileMode.Open);
-                opts = (SearchOptions)myDeSerializer.Deserialize(myFileStream); // First deserialize
-                myFileStream.Close();
+                try
+                {
+                    opts = (SearchOptions)myDeSerializer.Deserialize(myFileStream); // First deserialize
+                }
+                catch (InvalidOperationException)
+                {
+                    MessageBox.Show("Specified file is not a search script.");
+                    return;
+                }
+                finally
+                {
+                    myFileStream.Close();
+                }
 
                 // Read the filename(s)
                 string strFilenames = "";
@@ -833,8 +844,9 @@ namespace MyFileFinder.Net
         /// </summary>
         protected void ClearResults()
         {
-            // No longer need the last search information... (if in-search, it is destroyed upon search)
+            // No longer need the last search information... (if in-search, the search is stopped)
             opts = null;
+            wrkSearch.CancelAsync();
 
             // We are currently not searching... we can stop the tree from drawing back anything
             bHasSearched = false;
@@ -924,8 +936,18 @@ namespace MyFileFinder.Net
                 opts.dtFrom = GetDateTimeFrom();
                 opts.dtTo = GetDateTimeTo();
                 opts.dtAttr = GetDateAttributesType();
-                opts.lSizeFrom = GetSizeFrom();
-                opts.lSizeTo = GetSizeTo();
+                try
+                {
+                    opts.lSizeFrom = GetSizeFrom();
+                    opts.lSizeTo = GetSizeTo();
+                }
+                catch (FormatException)
+                {
+                    // A size box is empty or not a number, so there is nothing to search with.
+                    opts = null;
+                    MessageBox.Show("Specified size is invalid. Please enter a number and try again.");
+                    return;
+                }
                 opts.optsFind = GetType();
                 opts.bIncludeSubFolders = chkIncludeSubFolders.Checked;
                 opts.bFilesOnly = chkFilesOnly.Checked;
@@ -940,11 +962,12 @@ namespace MyFileFinder.Net
                     lstResults.Clear();
             }
 
-            // To let the user cancel in mid-search...
+            // To let the user cancel in mid-search... RunWorkerAsync throws
+            // InvalidOperationException if the worker is still busy, so Search and Refresh are
+            // disabled until the run completes.
             btnStop.Enabled = true;
-            // RunWorkerAsync throws InvalidOperationException if the worker is still busy. The
-            // Search button stays enabled during a run, so a second click while searching reaches
-            // this call.
+            btnSearch.Enabled = false;
+            mnuRefresh.Enabled = false;
             wrkSearch.RunWorkerAsync(opts);
         }
 
@@ -1092,6 +1115,9 @@ namespace MyFileFinder.Net
         /// </summary>
         private void wrkSearch_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
+            // Clear empties opts while a search may still report; those matches are dropped.
+            if (opts == null)
+                return;
             FileDetails details = (FileDetails)e.UserState;
             if (opts.optsFind == null)
             {
@@ -1159,6 +1185,11 @@ namespace MyFileFinder.Net
         private void wrkSearch_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             btnStop.Enabled = false;
+            btnSearch.Enabled = true;
+            mnuRefresh.Enabled = true;
+            // A folder that cannot be read ends the search early.
+            if (e.Error != null)
+                MessageBox.Show(e.Error.Message, "Error Searching", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         /// <summary>
@@ -1184,6 +1215,7 @@ namespace MyFileFinder.Net
                         {
                             FileDetails details = new FileDetails(strSubDir, strSubDir);
                             wrkSearch.ReportProgress(0, details);
+                            break;
                         }
                     }
                 }
@@ -1199,9 +1231,8 @@ namespace MyFileFinder.Net
                 {
                     if (wrkSearch.CancellationPending)
                         return;
-                    // When archives are searched as folders, the archive is tested once for each
-                    // pattern. ArchiveUtils.Match gets the whole options object, so each pattern
-                    // pass can report the same entries again.
+                    // When archives are searched as folders, ArchiveUtils.Match gets the whole
+                    // options object and so tries every pattern in one pass.
                     if (opts.bArchivesAsFolders == true && ArchiveUtils.IsArchiveSupported(strFile))
                     {
                         match = ArchiveUtils.Match(strFile, opts);
@@ -1218,13 +1249,17 @@ namespace MyFileFinder.Net
                         }
                     }
 
-                    // Matches are reported straight after each pattern and then cleared. A file
-                    // matching two patterns is therefore reported twice.
+                    // Matches are reported straight after each pattern and then cleared. Once
+                    // something is reported, the other patterns are not tried, so nothing is
+                    // reported twice.
                     foreach (FileDetails details in col)
                     {
                         wrkSearch.ReportProgress(0, details);
                     }
+                    bool bReported = col.Count > 0;
                     col.Clear();
+                    if (bReported)
+                        break;
                 }
             }
 
@@ -1250,7 +1285,7 @@ namespace MyFileFinder.Net
             // Check for directories (place into tree) only if we want to..
             if (!opts.bFilesOnly)
             {
-                for (int i = 0; i < lstResults.Controls.Count; i++)
+                for (int i = 0; i < lstResults.Items.Count; i++)
                 {
                     ListItemStandardView view = ((ListItemStandardView)lstResults.Items[i]);
                     // This scan relies on all folders sitting before any file in the list, and
@@ -1263,22 +1298,19 @@ namespace MyFileFinder.Net
                             return;
                         if (StringUtils.Match(view.Filename, strFilename, !opts.bCaseSensitive))
                         {
-                            // This reports a plain path string, whereas wrkSearch_ProgressChanged
-                            // casts UserState to FileDetails.
-                            wrkSearch.ReportProgress(0, view.Path + "\\" + view.Filename);
+                            wrkSearch.ReportProgress(0, new FileDetails(view.Path + "\\" + view.Filename, view.Path + "\\" + view.Filename));
                         }
                     }
                 }
             }
 
             // Check for files (place into tree) and see if we want to search inside archives (place archive into tree, place its contents into a subnode in the tree!)
-            for (int i = 0; i < lstResults.Controls.Count; i++)
+            for (int i = 0; i < lstResults.Items.Count; i++)
             {
                 ListItemStandardView view = ((ListItemStandardView)lstResults.Items[i]);
-                // The file loop stops at the first folder, so it only sees files listed before any
-                // folder.
+                // Folders, listed first, are skipped here.
                 if (view.Type == "File Folder")
-                    break;
+                    continue;
                 foreach (string strFilename in opts.strzFilenames)
                 {
                     if (wrkSearch.CancellationPending)
@@ -1310,7 +1342,7 @@ namespace MyFileFinder.Net
                             // option is set. A file with both attributes needs both options.
                             if ((!opts.bIncludeHidden && (attrs & FileAttributes.Hidden) == FileAttributes.Hidden) || (!opts.bIncludeSystem && (attrs & FileAttributes.System) == FileAttributes.System))
                                 continue;
-                            wrkSearch.ReportProgress(0, view.Path + "\\" + view.Filename);
+                            wrkSearch.ReportProgress(0, new FileDetails(view.Path + "\\" + view.Filename, view.Path + "\\" + view.Filename));
                         }
                     }
                 }
