@@ -45,11 +45,11 @@ namespace MediaInfo.Images
 				while( fileStream.Position < fileStream.Length )
 				{
 					// Who knows what each of these blocks is.
-					string tt = new string( binaryReader.ReadChars( 4 ) );
-					uint jj = FileUtils.SwapUInt32( binaryReader.ReadUInt32() );
+					string strChunkID = new string( binaryReader.ReadChars( 4 ) );
+					uint iChunkDataSize = FileUtils.SwapUInt32( binaryReader.ReadUInt32() );
 
 					// BMHD (bitmap header).
-					switch( tt )
+					switch( strChunkID )
 					{
 						case "BMHD":
 						{
@@ -93,7 +93,7 @@ namespace MediaInfo.Images
 						// Other chunks, like the color map, are skipped.
 						default:
 						// Skips the chunk body by the size given in its header, and its pad byte.
-						fileStream.Seek( jj + ( jj & 1 ), SeekOrigin.Current );
+						fileStream.Seek( iChunkDataSize + ( iChunkDataSize & 1 ), SeekOrigin.Current );
 						break;
 					}
 				}

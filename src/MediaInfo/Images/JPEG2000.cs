@@ -28,26 +28,24 @@ namespace MediaInfo.Images
                     {
                         case MarkerTypes.ImageSize:
                             {
-                                {
-                                    FileUtils.SwapUInt16(br.ReadUInt16());
-                                    FileUtils.SwapUInt16(br.ReadUInt16());
-                                    iWidth = (int)FileUtils.SwapUInt32(br.ReadUInt32());
-                                    iHeight = (int)FileUtils.SwapUInt32(br.ReadUInt32());
-                                    FileUtils.SwapUInt32(br.ReadUInt32());
-                                    FileUtils.SwapUInt32(br.ReadUInt32());
-                                    FileUtils.SwapUInt32(br.ReadUInt32()); 
-                                    FileUtils.SwapUInt32(br.ReadUInt32());
-                                    FileUtils.SwapUInt32(br.ReadUInt32());
-                                    FileUtils.SwapUInt32(br.ReadUInt32());
-                                    ushort numComponents = FileUtils.SwapUInt16(br.ReadUInt16());
-                                    byte Ssiz = (byte)(((byte)br.ReadByte() + 1) & 0x7F);
-                                    iBitsPerPixel = numComponents * Ssiz;  
-                                    br.ReadByte();
-                                    br.ReadByte();
-                                    // The other components' three bytes each; the depth is taken from the first.
-                                    fs.Seek((numComponents - 1) * 3, SeekOrigin.Current);
-                                    break;
-                                }
+                                FileUtils.SwapUInt16(br.ReadUInt16());
+                                FileUtils.SwapUInt16(br.ReadUInt16());
+                                iWidth = (int)FileUtils.SwapUInt32(br.ReadUInt32());
+                                iHeight = (int)FileUtils.SwapUInt32(br.ReadUInt32());
+                                FileUtils.SwapUInt32(br.ReadUInt32());
+                                FileUtils.SwapUInt32(br.ReadUInt32());
+                                FileUtils.SwapUInt32(br.ReadUInt32()); 
+                                FileUtils.SwapUInt32(br.ReadUInt32());
+                                FileUtils.SwapUInt32(br.ReadUInt32());
+                                FileUtils.SwapUInt32(br.ReadUInt32());
+                                ushort numComponents = FileUtils.SwapUInt16(br.ReadUInt16());
+                                byte Ssiz = (byte)((br.ReadByte() + 1) & 0x7F);
+                                iBitsPerPixel = numComponents * Ssiz;  
+                                br.ReadByte();
+                                br.ReadByte();
+                                // The other components' three bytes each; the depth is taken from the first.
+                                fs.Seek((numComponents - 1) * 3, SeekOrigin.Current);
+                                break;
                             }
                         case MarkerTypes.StartOfCodeStream:
                             break;
@@ -100,14 +98,14 @@ namespace MediaInfo.Images
                                 iHeight = (int)FileUtils.SwapUInt32(br.ReadUInt32());
                                 iWidth = (int)FileUtils.SwapUInt32(br.ReadUInt32());
                                 numComponents = FileUtils.SwapUInt16(br.ReadUInt16());
-                                byte bpc = (byte)br.ReadByte();
+                                byte bpc = br.ReadByte();
                                 // 0xFF means the depths differ, and a bpcc box gives them.
                                 if (bpc != 0xFF)
                                 {
                                     iBitsPerPixel = numComponents * ((bpc & 0x7F) + 1);
                                 }
-                                byte c = (byte)br.ReadByte();
-                                switch (c)
+                                byte compressionType = br.ReadByte();
+                                switch (compressionType)
                                 {
                                     case 7:
                                         strCompression = "JPEG2000";
@@ -125,7 +123,7 @@ namespace MediaInfo.Images
                                 iBitsPerPixel = 0;
                                 for (int i = 0; i < numComponents; i++)
                                 {
-                                    iBitsPerPixel += (((byte)br.ReadByte() + 1) & 0x7F);
+                                    iBitsPerPixel += ((br.ReadByte() + 1) & 0x7F);
                                 }
                                 break;
                             }

@@ -128,7 +128,7 @@ namespace MediaInfo.Images
                                     // value itself.
                                     for (int y = 0; y < uiNumOfValues; y++)
                                     {
-                                        uiOffsetToDataValue = (UInt32)binaryReader.ReadByte();
+                                        uiOffsetToDataValue = binaryReader.ReadByte();
                                     }
                                     break;
 

@@ -22,8 +22,8 @@ namespace MediaInfo.Images
                 /*UInt16 Xmin = */binaryReader.ReadUInt16();
                 /*UInt16 Ymin = */binaryReader.ReadUInt16();
                 // The stored coordinate is inclusive, so a stored 639 gives a width of 640.
-                iWidth = (int)(binaryReader.ReadUInt16() + 1);
-                iHeight = (int)(binaryReader.ReadUInt16() + 1);
+                iWidth = binaryReader.ReadUInt16() + 1;
+                iHeight = binaryReader.ReadUInt16() + 1;
                 /*UInt16 HDPI = */binaryReader.ReadUInt16();
                 /*UInt16 VDPI = */binaryReader.ReadUInt16();
                 /*byte[] Colormap = */binaryReader.ReadBytes(48);
