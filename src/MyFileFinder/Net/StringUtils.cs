@@ -321,7 +321,7 @@ namespace MyFileFinder.Net
 		/// </summary>
 		public static string GetDirRev( string strFullPath, uint iDirNum )
 		{
-			int d1;
+			int iColon;
 
 			int iStart = 0;
 			int iEnd = strFullPath.Length - 1;
@@ -338,12 +338,12 @@ namespace MyFileFinder.Net
 			else
 			{
 				// Account for file base.
-				int d3 = strFullPath.LastIndexOfAny
+				int iLastSeparator = strFullPath.LastIndexOfAny
 				( new char[] { '\\', '/' } );
-				if( d3 >= 0 )
+				if( iLastSeparator >= 0 )
 				{
-					iLength = d3 - 1;
-					iEnd = d3;
+					iLength = iLastSeparator - 1;
+					iEnd = iLastSeparator;
 				}
 			}
 
@@ -387,8 +387,8 @@ namespace MyFileFinder.Net
 			return null;
 
 
-			d1 = strFullPath.IndexOf( ":" );
-			if( d1 >= iStart && d1 <= iEnd )
+			iColon = strFullPath.IndexOf( ":" );
+			if( iColon >= iStart && iColon <= iEnd )
 			return null;
 
 			return strFullPath.Substring( iStart, iEnd - iStart );
@@ -1097,13 +1097,13 @@ namespace MyFileFinder.Net
 		public static string GetByteFormat( long iNumBytes )
 		{
 			if( iNumBytes / 1099511627776 >= 1 )
-			return ( (double)iNumBytes / 1099511627776.0 ).ToString( "0.00 TB" );
+			return ( iNumBytes / 1099511627776.0 ).ToString( "0.00 TB" );
 			else if( iNumBytes / 1073741824 >= 1 )
-			return ( (double)iNumBytes / 1073741824.0 ).ToString( "0.00 GB" );
+			return ( iNumBytes / 1073741824.0 ).ToString( "0.00 GB" );
 			else if( iNumBytes / 1048576 >= 1 )
-			return ( (double)iNumBytes / 1048576.0 ).ToString( "0.00 MB" );
+			return ( iNumBytes / 1048576.0 ).ToString( "0.00 MB" );
 			else if( iNumBytes / 1024 >= 1 )
-			return ( (double)iNumBytes / 1024.0 ).ToString( "0.00 KB" );
+			return ( iNumBytes / 1024.0 ).ToString( "0.00 KB" );
 
 			return iNumBytes.ToString( "0 Bytes" );
 		}
