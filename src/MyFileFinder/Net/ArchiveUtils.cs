@@ -188,7 +188,7 @@ namespace MyFileFinder.Net
 				{
 					string localDir = Path.GetDirectoryName(theEntry.Name);
 
-					string data = Path.GetFileName(theEntry.Name);
+					string entryFileName = Path.GetFileName(theEntry.Name);
 					string localFile = Path.GetTempPath() + theEntry.Name;
 
 					// An entry whose name resolves outside the temp folder, for example through
@@ -205,7 +205,7 @@ namespace MyFileFinder.Net
 						Directory.CreateDirectory(StringUtils.GetFullPath(localFile));
 					}
 
-					if (data != string.Empty)
+					if (entryFileName != string.Empty)
 					{
 						// Case-sensitive, exact match on the stored entry name; only that entry is
 						// written.
@@ -249,10 +249,10 @@ namespace MyFileFinder.Net
 				{
 					string localDir = Path.GetDirectoryName(unRar.CurrentFile.FileName);
 
-					string data = Path.GetFileName(unRar.CurrentFile.FileName);
+					string entryFileName = Path.GetFileName(unRar.CurrentFile.FileName);
 					string localFile = Path.GetTempPath() + unRar.CurrentFile.FileName;
 
-					if (data != string.Empty)
+					if (entryFileName != string.Empty)
 					{
 						if (Filename == unRar.CurrentFile.FileName)
 						{
@@ -282,10 +282,10 @@ namespace MyFileFinder.Net
 					ArchiveFileInfo entry = extractor.ArchiveFileData[i];
 					string localDir = Path.GetDirectoryName(entry.FileName);
 
-					string data = Path.GetFileName(extractor.ArchiveFileData[i].FileName);
+					string entryFileName = Path.GetFileName(extractor.ArchiveFileData[i].FileName);
 					string localFile = Path.GetTempPath() + extractor.ArchiveFileData[i].FileName;
 
-					if (data != string.Empty)
+					if (entryFileName != string.Empty)
 					{
 						if (Filename == extractor.ArchiveFileData[i].FileName)
 						{

@@ -152,15 +152,15 @@ namespace MyFileFinder.Net
             }
 
             string[] strFilenames = Directory.GetFiles(strDirectory);
-            for (int q = 0; q < strFilenames.Length; q++)
+            for (int i = 0; i < strFilenames.Length; i++)
             {
-                string strFilename = strFilenames[q];
+                string strFilename = strFilenames[i];
 
                 DeleteFile(strFilename);
 
                 // Example: 30 of 120 files deleted gives (30 / 120) * 100 = 25. A top-level list
                 // of only empty directories makes the total 0.
-                wrkThread.ReportProgress((int)(((float)iNumFilesDeleted / (float)iTotalNumFiles) * 100), new DirectoryDeletionProgress(strFilename, q + 1, strFilenames.Length));
+                wrkThread.ReportProgress((int)(((float)iNumFilesDeleted / iTotalNumFiles) * 100), new DirectoryDeletionProgress(strFilename, i + 1, strFilenames.Length));
 
                 // Returning early leaves this directory and its parents in place because they
                 // still hold files.

@@ -100,15 +100,15 @@ namespace MyFileFinder.Net
             radContainingText.Checked = true;
             // Index 4 is "Last Week", which GetDateTimeFrom turns into 7 days before now.
             cboDateRecently.SelectedIndex = 4;
-            // Index 1 is "Modified". The index is cast directly to DateAttributes, so combo item
-            // order must follow that enum.
-            cboDateAbsoluteType.SelectedIndex = 1;
+            // The index is cast directly to DateAttributes, so combo item order must follow that
+            // enum.
+            cboDateAbsoluteType.SelectedIndex = (int)DateAttributes.Modified;
             // Index 1 is KB. This also fires cboSpecifiedSizeMeasurement_SelectedIndexChanged,
             // which sets both unit labels to "KB".
             cboSpecifiedSizeMeasurement.SelectedIndex = 1;
             // Index 1 is "at least".
             cboApproxSize.SelectedIndex = 1;
-            cboStandardSize.SelectedIndex = 0;
+            cboStandardSize.SelectedIndex = (int)StandardSize.AnySize;
         }
 
         /// <summary>
@@ -522,7 +522,7 @@ namespace MyFileFinder.Net
         /// <summary>
         /// Returns the file comparison options
         /// </summary>
-        private FindOptions GetType()
+        private FindOptions GetFindOptions()
         {
             FindOptions opts = null;
             // An empty text box means no content filter, so the method returns null and the search
@@ -713,7 +713,7 @@ namespace MyFileFinder.Net
                     // Only the exact pair 0..Int64.MaxValue maps back to Any Size. A saved
                     // standard media size is shown as an explicit byte range instead.
                     radStandardSize.Checked = true;
-                    cboStandardSize.SelectedIndex = 0;
+                    cboStandardSize.SelectedIndex = (int)StandardSize.AnySize;
                 }
                 else
                 {
@@ -825,8 +825,7 @@ namespace MyFileFinder.Net
         private void mnuSelectFilter_Click(object sender, EventArgs e)
         {
             // The filter pattern is always the empty string at this point.
-            string wildcard = "";
-            lstResults.SelectFilter(wildcard);
+            lstResults.SelectFilter(String.Empty);
         }
 
         private void mnuInvertSelection_Click(object sender, EventArgs e)
@@ -862,7 +861,7 @@ namespace MyFileFinder.Net
             radAnyDateTime.Checked = true;
 
             radStandardSize.Checked = true;
-            cboStandardSize.SelectedIndex = 0;
+            cboStandardSize.SelectedIndex = (int)StandardSize.AnySize;
 
             radContainingText.Checked = true;
             txtContainingText.Text = String.Empty;
@@ -948,7 +947,7 @@ namespace MyFileFinder.Net
                     MessageBox.Show("Specified size is invalid. Please enter a number and try again.");
                     return;
                 }
-                opts.optsFind = GetType();
+                opts.optsFind = GetFindOptions();
                 opts.bIncludeSubFolders = chkIncludeSubFolders.Checked;
                 opts.bFilesOnly = chkFilesOnly.Checked;
                 opts.bArchivesAsFolders = chkArchivesAsFolders.Checked;
@@ -1139,27 +1138,26 @@ namespace MyFileFinder.Net
             }
             else if (opts.optsFind is HTMLOptions)
             {
-                HTMLOptions backup = (HTMLOptions)opts.optsFind;
+                HTMLOptions optsHTML = (HTMLOptions)opts.optsFind;
                 ListItemDocumentView view = new ListItemDocumentView();
                 view.Filename = Path.GetFileName(details.VirtualPath);
                 view.FileSize = (File.Exists(details.RealPath)) ? new System.IO.FileInfo(details.RealPath).Length : 0;
-                view.Text = HTMLFormat.GetTextPreview(details.RealPath, backup);
+                view.Text = HTMLFormat.GetTextPreview(details.RealPath, optsHTML);
                 view.Path = Path.GetDirectoryName(details.VirtualPath);
                 lstResults.Add(view);
             }
             else if (opts.optsFind is TextOptions)
             {
-                TextOptions backup = (TextOptions)opts.optsFind;
+                TextOptions optsText = (TextOptions)opts.optsFind;
                 ListItemDocumentView view = new ListItemDocumentView();
                 view.Filename = Path.GetFileName(details.VirtualPath);
                 view.FileSize = (File.Exists(details.RealPath)) ? new System.IO.FileInfo(details.RealPath).Length : 0;
-                view.Text = TextFormat.GetTextPreview(details.RealPath, backup);
+                view.Text = TextFormat.GetTextPreview(details.RealPath, optsText);
                 view.Path = Path.GetDirectoryName(details.VirtualPath);
                 lstResults.Add(view);
             }
             else if (opts.optsFind is ImageOptions)
             {
-                ImageOptions backup = (ImageOptions)opts.optsFind;
                 ListItemImageView view = new ListItemImageView();
                 view.Filename = Path.GetFileName(details.VirtualPath);
                 view.Path = Path.GetDirectoryName(details.VirtualPath);

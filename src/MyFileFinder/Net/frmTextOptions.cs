@@ -29,8 +29,8 @@ namespace MyFileFinder.Net
         }
 
         /// <summary>
-        /// The text is wrapped in '*' so it matches anywhere in the content, as frmMain.GetType
-        /// does for Files containing text.
+        /// The text is wrapped in '*' so it matches anywhere in the content, as
+        /// frmMain.GetFindOptions does for Files containing text.
         /// </summary>
         private void btnOk_Click(object sender, EventArgs e)
         {
